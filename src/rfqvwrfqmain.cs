@@ -9,22 +9,10 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Xml.Xsl;
 using System.Collections.Generic;
-using Hosting;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Remoting.Messaging;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Screen.State;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.Generics.BaseClasses;
-using Ramco.Aurora.Utilities;
-using Ramco.VW.RT.ErrorHandling;
-using Ramco.Generics.ErrorHandling;
-using Ramco.VW.RT.ScreenValidation;
-using Ramco.VW.RT.Disconnected;
-using Ramco.VW.RT.BulkData;
-using Ramco.VW.ScreenObject.VWScreenManager_Interface;
-using Ramco.VW.RT.ContollerFlow;
 
 using Plf.Ramco.WebCallout.Interface;
 

@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using Ramco.VW.RT.Web;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Common;
 using Ramco.VW.RT.Web.Controls;
 using System.Collections.Generic;
 using Plf.Ramco.WebCallout.Interface;
