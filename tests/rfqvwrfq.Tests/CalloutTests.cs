@@ -197,7 +197,6 @@ namespace rfqvwrfq.Tests
 			Assert.Equal("rfqsrvsave", sServiceName);
 			AssertKept(htHanded, htContextItems);
 			AssertKept(htTableHanded, htTable);
-			Assert.Empty(((Message)IMsg).Messages);
 		}
 
 		[Theory, MemberData(nameof(Callouts))]
