@@ -31,7 +31,8 @@ namespace ScreenHost
 		{
 			bool bAsync = args.Length > 0 && args[0] == "--async";
 			string[] sArgs = bAsync ? args.Skip(1).ToArray() : args;
-			if (sArgs.Length < 3)
+			// Each data item must read LINKID.ITEM=VALUE.
+			if (sArgs.Length < 3 || sArgs.Skip(3).Any(sItem => sItem.IndexOf('.') < 0 || sItem.IndexOf('=') < sItem.IndexOf('.')))
 			{
 				Console.Error.WriteLine("usage: ScreenHost.exe [--async] CALLOUT CONTROLID EVENT [LINKID.ITEM=VALUE ...]");
 				return 1;
