@@ -365,7 +365,7 @@ namespace rfqvwrfq_
         #endregion
 
 
-        #region IIlboFn5 Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// Fires when a screen is opened, before InitializeControls.
