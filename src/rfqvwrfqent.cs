@@ -107,7 +107,7 @@ namespace rfqvwrfq_
 		/// </summary>
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
         {
-			Ramco.VW.RT.Web.Controls.IGlobalVariable var = null;
+			Ramco.VW.RT.Web.Controls.IGlobalVariable variable = null;
             try
             {
             }
@@ -117,7 +117,7 @@ namespace rfqvwrfq_
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
-			return var;
+			return variable;
        }
         #endregion
         #region mtdPerformTask
@@ -1029,7 +1029,7 @@ namespace rfqvwrfq_
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable var = null;
+            Ramco.VW.RT.Web.Controls.IGlobalVariable variable = null;
             try
             {
             }
@@ -1038,12 +1038,12 @@ namespace rfqvwrfq_
                 FillMessageObject("rfqvwrfqent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
-            return var;
+            return variable;
         }
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable var = null;
+            Ramco.VW.RT.Web.Controls.IGlobalVariable variable = null;
             try
             {
             }
@@ -1052,7 +1052,7 @@ namespace rfqvwrfq_
                 FillMessageObject("rfqvwrfqent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
-            return var;
+            return variable;
         }
 
         /// <summary>
