@@ -2038,9 +2038,7 @@ namespace rfqvwrfq_
                 // HttpContext.Current is only set on a request thread. Called from a thread with
                 // no request, this line throws, and the empty catch below swallows that.
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                // The "as" cast yields null when the object is not an IMessage. The next line
-                // would then throw, and the empty catch absorbs it.
-                IMessage IMsg = ISManager.GetMessageObject() as IMessage;
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Arguments are passed as error number, message text, then the method description.
                 // The fourth argument is always empty, and the last is always "5" for every
                 // message this class logs.
