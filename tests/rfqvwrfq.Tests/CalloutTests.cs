@@ -14,7 +14,7 @@ using Xunit;
 namespace rfqvwrfq.Tests
 {
 	/// <summary>
-	/// Each job of the seven callouts, each created by its name from the callout assembly as the
+	/// What the seven callouts do, each callout created by its name from the callout assembly as the
 	/// screen runtime does and called only through IILBO, IContext and IIlboCallOut.
 	/// </summary>
 	public class CalloutTests
