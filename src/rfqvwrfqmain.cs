@@ -2392,7 +2392,7 @@ namespace rfqvwrfq_
 				// empty, and "5" is passed through unchanged as the framework expects it.
 				messageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception Ex)
+			catch (Exception)
 			{
 				
 			}

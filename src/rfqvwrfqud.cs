@@ -2472,7 +2472,7 @@ namespace rfqvwrfq_
 				// call to call.
 				iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception exp)
+			catch (Exception)
 			{
 			}
 		}
